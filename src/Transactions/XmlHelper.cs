@@ -30,8 +30,8 @@ namespace ConsumeWS_PoC.Transactions
                     using (var xmlWriter = System.Xml.XmlWriter.Create(stringWriter))
                     {
                         xmlserializer.Serialize(xmlWriter, value);
-                        // The writer is still open here, so its buffered output is flushed only on
-                        // disposal; reading the StringWriter before that can return truncated XML.
+                        // The writer is still open here, but XmlSerializer flushes it when it is done,
+                        // so the StringWriter already holds the whole document.
                         return stringWriter.ToString();
                     }
                 }
